@@ -1,4 +1,4 @@
 #:project ../src/GoogleLib.csproj
-// Does the host's part: the game runs on Android and asks for an interstitial.
+// The host's part: a game on Android.
 UnityEngine.Application.platform = UnityEngine.RuntimePlatform.Android;
 GoogleLib.RequestInterstitial();

@@ -18,6 +18,7 @@ public class GoogleLib {
   {
     
     if (Application.platform == RuntimePlatform.Android){
+         if (interstitial != null) interstitial.Destroy();
          interstitial  = new InterstitialAd(ID_BANNER_FULL);
         // Attached before LoadAd, so the handler is in place before any load completes; the ad is
         // shown as soon as it loads.

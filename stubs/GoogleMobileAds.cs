@@ -1,4 +1,4 @@
-// Stand-in for Google Mobile Ads: no network; an ad loads at once and Show writes a line.
+// Stand-in for Google Mobile Ads: an ad loads at once.
 using System;
 
 namespace GoogleMobileAds.Api {
@@ -18,6 +18,7 @@ namespace GoogleMobileAds.Api {
       AdLoaded?.Invoke(this, EventArgs.Empty);
     }
     public bool IsLoaded() { return loaded; }
+    public void Destroy() { loaded = false; }
     public void Show() { Console.WriteLine("Interstitial " + adUnitId + " shown"); }
   }
 }

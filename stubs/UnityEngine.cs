@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the host sets the platform.
+// Stand-in for the Unity engine.
 namespace UnityEngine {
   public enum RuntimePlatform { Android, WP8Player }
 
